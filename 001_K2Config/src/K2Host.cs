@@ -1,16 +1,8 @@
 using System.Windows;
 using System.Collections.Generic;
 using System.ServiceModel;
-using SourceCode.Hosting.Client.BaseAPI;
-using SourceCode.Workflow.Management;
-using SourceCode.Workflow.Design;
-using SourceCode.SmartObjects.Management;
 using System.Collections;
 using System.Security.Principal;
-using SourceCode.Workflow.Execution;
-using SourceCode.SmartObjects.Client;
-using SourceCode.Utilities;
-using SourceCode.Hosting.Client.BaseAPI.AuthenticationMarshallers;
 using System.Net.Sockets;
 
 namespace K2Config
