@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="Data.asmx.cs" Class="UP_OnLineWS.Data" %>
