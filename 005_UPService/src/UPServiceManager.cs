@@ -98,7 +98,7 @@ namespace UPService
                 // empty name.
                 if (m_CurrentCompany >= 0 && m_CurrentCompany < m_aCompanies.Count)
                 {
-                    M4GOCompany C = (M4GOCompany)m_aCompanies[m_CurrentCompany];
+                    MIVANOCompany C = (MIVANOCompany)m_aCompanies[m_CurrentCompany];
                     return C.Company;
                 }
 
@@ -183,7 +183,7 @@ namespace UPService
                     M4GOsysDB.MSD_LoginsDataTable LoginData = LoginsAdapter.GetData(Row.CompanyDBOwner);
                     // With no login row the login is empty, and the company is then marked as
                     // missing its owner login.
-                    var M = new M4GOCompany(Row.Company, Row.CompanyDBServer, Row.CompanyDBName, LoginData.Count > 0 ? LoginData[0].Login : string.Empty, ProvidersAdapter.Connection.ConnectionTimeout);
+                    var M = new MIVANOCompany(Row.Company, Row.CompanyDBServer, Row.CompanyDBName, LoginData.Count > 0 ? LoginData[0].Login : string.Empty, ProvidersAdapter.Connection.ConnectionTimeout);
                     // Exactly one login row is required; zero or several both count as a missing
                     // owner login.
                     if (LoginData.Count== 1)
@@ -202,14 +202,14 @@ namespace UPService
                             }
                         }
                         else
-                            M.ErrorCode = M4GOCompany.Errors.noDBServerLoginPassword;
+                            M.ErrorCode = MIVANOCompany.Errors.noDBServerLoginPassword;
                     }
                     else
-                        M.ErrorCode = M4GOCompany.Errors.noDBOwnerLogin;
+                        M.ErrorCode = MIVANOCompany.Errors.noDBOwnerLogin;
 
                     // Companies that ended with an error go to the caller's bad list, and the log
                     // lists them after the good ones.
-                    if (M.ErrorCode != M4GOCompany.Errors.OK)
+                    if (M.ErrorCode != MIVANOCompany.Errors.none)
                     {
                         aBadCompanies.Add(M);
                         if (sbLog != null) sbLog.AppendFormat(Properties.Resources.cfgKOCompany + "\r\n", M.Description);
