@@ -169,7 +169,7 @@ namespace UPNotify
             // after the list is reloaded the start must lie in -1..Count-1. A start of -1 also
             // makes the next scan begin at the first company.
             m_CurrentCompany = -1;
-            base.LoadCompanies(ref aBadCompanies, true);
+            base.LoadCompanies(ref aBadCompanies, true, false);
 
             // if companies loaded successfully - start timer
             if (m_aCompanies.Count > 0 && wasMaintenance)
@@ -272,7 +272,7 @@ namespace UPNotify
 
                     if (m_CurrentCompany >= 0)
                     {
-                        M4GOCompany mc = (M4GOCompany)m_aCompanies[m_CurrentCompany];
+                        MIVANOCompany mc = (MIVANOCompany)m_aCompanies[m_CurrentCompany];
 
                         daUPNotify = new UP_OnLine_NotifyTableAdapter();
                         daUPNotify.Connection = mc.NewSqlConnection();
@@ -309,7 +309,7 @@ namespace UPNotify
             if (!string.IsNullOrWhiteSpace(Company) && base.CurrentCompany == Company)
             {
                 UP_OnLine_NotifyTableAdapter daUPNotify = new UP_OnLine_NotifyTableAdapter();
-                daUPNotify.Connection = ((M4GOCompany)m_aCompanies[m_CurrentCompany]).NewSqlConnection();
+                daUPNotify.Connection = ((MIVANOCompany)m_aCompanies[m_CurrentCompany]).NewSqlConnection();
 
                 // get next the notify
                 UP_OnLine_NotifyDataTable dtNotify = daUPNotify.GetNextNotify(Date, GUID);
@@ -333,7 +333,7 @@ namespace UPNotify
         public bool SendNotify(string Company, string GUID, DateTime Date)
         {
             // search for the company
-            foreach (M4GOCompany mc in m_aCompanies)
+            foreach (MIVANOCompany mc in m_aCompanies)
                 if (mc.Company == Company)
                 {
                     // Every company with a matching name is tried in list order, and the first one
@@ -498,7 +498,7 @@ namespace UPNotify
         protected bool DeleteNotify(string Company, string User, DateTime Date, string GUID)
         {
             // search for the company
-            foreach (M4GOCompany mc in m_aCompanies)
+            foreach (MIVANOCompany mc in m_aCompanies)
                 if (mc.Company == Company)
                 {
                     UP_OnLine_NotifyTableAdapter daUPNotify = new UP_OnLine_NotifyTableAdapter();
@@ -648,7 +648,7 @@ namespace UPNotify
             // awaited, so their exceptions do not reach this method.
             if (m_aCompanies.Count > 0)
             {
-                foreach (M4GOCompany mc in m_aCompanies)
+                foreach (MIVANOCompany mc in m_aCompanies)
                 {
                     UPDBMaintenanceTask dbmt = new UPDBMaintenanceTask(this, mc);
                     Task.Factory.StartNew(dbmt.DBMaintenance);
