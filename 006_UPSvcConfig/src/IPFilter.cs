@@ -32,12 +32,11 @@ namespace UPSvcConfig
                 m_IP = ip.ToString();
                 m_Mask = mask.ToString();
                 SetAccess(cbAccess.SelectedItem.ToString());
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show(Properties.Resources.baddata);
-                // None keeps the dialog open; otherwise btnOK would close it with OK.
-                DialogResult = DialogResult.None;
             }
         }
 

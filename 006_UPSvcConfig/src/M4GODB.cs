@@ -29,11 +29,11 @@ namespace UPSvcConfig
                 m_DBLogin = txtLogin.Text;
                 m_DBPassword = txtPassword.Text;
                 m_DBTimeout = timeout;
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show(Properties.Resources.baddata);
-                DialogResult = DialogResult.None;
             }
         }
 

@@ -54,11 +54,11 @@ namespace UPSvcConfig
                 m_SingleJobLogin = chkSingleJobLogin.Checked;
                 m_PauseServiceOnFaultException = chkPauseServiceOnFaultException.Checked;
                 m_StopServiceOnFaultException = chkStopServiceOnFaultException.Checked;
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show(Properties.Resources.baddata);
-                DialogResult = DialogResult.None;
             }
         }
 

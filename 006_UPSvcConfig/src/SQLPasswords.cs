@@ -111,11 +111,11 @@ namespace UPSvcConfig
 
 				if (e.NewValue == CheckState.Unchecked) {
 					StringBuilder sRText = new StringBuilder (50);
-					string slocalText = UPSvcConfig.Properties.Resources.ResourceManager.GetString ("removePwd");
+					string slocalText = global::UPSvcConfig.Properties.Resources.ResourceManager.GetString ("removePwd");
 					// The "removePwd" text takes the login as {0} and the server as {1}. The 50 is
 					// only an initial capacity.
 					sRText.AppendFormat (slocalText, owner.DBLogin, owner.DBServer);
-					string sRCaption = UPSvcConfig.Properties.Resources.ResourceManager.GetString ("removePwd_title");
+					string sRCaption = global::UPSvcConfig.Properties.Resources.ResourceManager.GetString ("removePwd_title");
 
 					// No is the default button, so pressing Enter keeps the password.
 					if (MessageBox.Show(sRText.ToString(), 
@@ -137,7 +137,7 @@ namespace UPSvcConfig
 						owner.DBPassword = txtPassword.Text;
 					}
 					else {
-                        MessageBox.Show (UPSvcConfig.Properties.Resources.ResourceManager.GetString ("baddata"));
+                        MessageBox.Show (global::UPSvcConfig.Properties.Resources.ResourceManager.GetString ("baddata"));
 						e.NewValue = CheckState.Unchecked;
 					}
 				}

@@ -70,12 +70,10 @@ namespace UPSvcConfig {
                 this.m_Service = this.cbServices.SelectedItem.ToString ();
                 this.m_Machine = this.txtMachine.Text;
                 this.m_Day = this.cbDay.SelectedItem.ToString ();
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 
             } else {
-                MessageBox.Show (UPSvcConfig.Properties.Resources.ResourceManager.GetString ("baddata"));
-                // btnOK carries DialogResult.OK, which the button sets on the form before Click
-                // runs. Resetting it to None keeps the dialog open so the input can be corrected.
-                this.DialogResult = System.Windows.Forms.DialogResult.None;
+                MessageBox.Show (global::UPSvcConfig.Properties.Resources.ResourceManager.GetString ("baddata"));
             }
         }
 
@@ -129,7 +127,6 @@ namespace UPSvcConfig {
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             resources.ApplyResources (this.btnOK, "btnOK");
             this.btnOK.Name = "btnOK";
             this.btnOK.UseVisualStyleBackColor = true;

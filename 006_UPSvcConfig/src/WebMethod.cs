@@ -255,13 +255,11 @@ namespace UPSvcConfig
 				m_Method = txtMethod.Text;
 				SetLocal((string)cbLocal.SelectedItem);
 				SetLAN((string)cbLAN.SelectedItem);
+				DialogResult = DialogResult.OK;
 			}
 			else
 			{
 				MessageBox.Show(Resources.baddata);
-
-				// btnOK's DialogResult is OK, so resetting it to None keeps the dialog open.
-				DialogResult = DialogResult.None;
 			}
 		}
 
