@@ -442,9 +442,9 @@ namespace DraleTia
             {
                 SmtpClient client = NewSmtpClient(out MailAddress sender);
 
-                string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false);
-                string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false);
-                string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false);
+                string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false, "");
+                string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false, "");
+                string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false, "");
 
                 var email = new MailMessage();
 
@@ -521,9 +521,9 @@ namespace DraleTia
             {
                 AegisImplicitMail.MimeMailer client = NewAIMSmtpClient(out MailAddress sender);
 
-                string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false);
-                string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false);
-                string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false);
+                string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false, "");
+                string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false, "");
+                string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false, "");
 
                 var email = new AegisImplicitMail.MimeMailMessage();
 
