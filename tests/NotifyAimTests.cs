@@ -22,15 +22,8 @@ namespace Tests
 			var bad = new ArrayList();
 			m.LoadCompanies(ref bad);
 			UPService.MIVANOCompany beta = m.m_aCompanies.Cast<UPService.MIVANOCompany>().Single(c => c.Company == "BETA");
-			DateTime date;
-			using (var con = beta.NewSqlConnection())
-			using (var cmd = new SqlCommand(File.ReadAllText(Path.Combine(TestEnv.Root, "005_UPService/sql/SampleCompanyBeta.sql")), con))
-			{
-				con.Open();
-				cmd.ExecuteNonQuery();
-				cmd.CommandText = "SELECT NotifyDate FROM UP_OnLine_Notify WHERE NotifyGUID = '" + B1 + "'";
-				date = (DateTime)cmd.ExecuteScalar();
-			}
+			TestEnv.RestoreSample(beta);
+			DateTime date = TestEnv.Query<DateTime>(beta, "SELECT NotifyDate FROM UP_OnLine_Notify WHERE NotifyGUID = '" + B1 + "'").Single();
 
 			// the settings as UPSvcConfig writes them, with AIM on
 			string config = m.PathConfig;

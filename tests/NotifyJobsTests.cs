@@ -47,23 +47,9 @@ namespace Tests
 			public Manager Restored()
 			{
 				foreach (MIVANOCompany c in m_aCompanies)
-					Query(c, File.ReadAllText(Path.Combine(TestEnv.Root, "005_UPService/sql/SampleCompany" + c.DBName.Substring(2) + ".sql")));
+					TestEnv.RestoreSample(c);
 				return this;
 			}
-		}
-
-		static List<string> Query(MIVANOCompany Company, string Sql)
-		{
-			var list = new List<string>();
-			using (SqlConnection con = Company.NewSqlConnection())
-			using (SqlCommand cmd = new SqlCommand(Sql, con))
-			{
-				con.Open();
-				using (SqlDataReader r = cmd.ExecuteReader())
-					while (r.Read())
-						list.Add(r.GetString(0));
-			}
-			return list;
 		}
 
 		static string[] Events()
@@ -151,8 +137,8 @@ namespace Tests
 			Assert.Contains("To: mrossi@alpha.test, support@alpha.test, helpdesk@localhost\r\nCc: boss@alpha.test\r\n", mails[2]);
 			Assert.Contains(string.Format(Texts.GetString("mbTASK"), "Export of the day's orders", "EXPORD", 1), mails[2]);
 
-			Assert.Equal(new[] { A3, A4 }, Query(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
-			Assert.Equal(new[] { B2 }, Query(m["BETA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
+			Assert.Equal(new[] { A3, A4 }, TestEnv.Query<string>(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
+			Assert.Equal(new[] { B2 }, TestEnv.Query<string>(m["BETA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
 		}
 
 		[Fact]
@@ -172,7 +158,7 @@ namespace Tests
 			{
 				m.Set("smtpPort", port);
 			}
-			Assert.Equal(new[] { A1, A2, A3, A4 }, Query(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
+			Assert.Equal(new[] { A1, A2, A3, A4 }, TestEnv.Query<string>(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
 		}
 
 		[Fact]
@@ -198,7 +184,7 @@ namespace Tests
 			Assert.Contains("Subject: " + string.Format(Texts.GetString("msNOTIFY"), "ALPHA") + "\r\n", mail);
 			Assert.Contains("To: lbianchi@alpha.test, north@alpha.test, helpdesk@localhost\r\n", mail);
 			Assert.DoesNotContain(Texts.GetString("mbREQUEST").Split(':')[0], mail);
-			Assert.Equal(new[] { A1, A2, A4 }, Query(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
+			Assert.Equal(new[] { A1, A2, A4 }, TestEnv.Query<string>(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
 		}
 
 		[Fact]
@@ -229,8 +215,8 @@ namespace Tests
 			{
 				"a1000000-0000-0000-0000-000000002000", "a2000000-0000-0000-0000-000000000024", "a2000000-0000-0000-0000-000000000100",
 				"a2000000-0000-0000-0000-000000000900", "a4000000-0000-0000-0000-000000000048", "a4000000-0000-0000-0000-000000000500",
-			}, Query(m["ALPHA"], "SELECT RequestGUID FROM UP_OnLine_Requests ORDER BY RequestGUID"));
-			Assert.Equal(new[] { "b4000000-0000-0000-0000-000000000030" }, Query(m["BETA"], "SELECT RequestGUID FROM UP_OnLine_Requests ORDER BY RequestGUID"));
+			}, TestEnv.Query<string>(m["ALPHA"], "SELECT RequestGUID FROM UP_OnLine_Requests ORDER BY RequestGUID"));
+			Assert.Equal(new[] { "b4000000-0000-0000-0000-000000000030" }, TestEnv.Query<string>(m["BETA"], "SELECT RequestGUID FROM UP_OnLine_Requests ORDER BY RequestGUID"));
 		}
 
 		[DllImport("libc")]

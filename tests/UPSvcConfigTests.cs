@@ -299,7 +299,7 @@ namespace Tests
 		{
 			var m = new Manager();
 			foreach (MIVANOCompany c in m.m_aCompanies)
-				m.Query(c.Company, File.ReadAllText(Path.Combine(TestEnv.Root, "005_UPService/sql/SampleCompany" + c.DBName.Substring(2) + ".sql")));
+				TestEnv.RestoreSample(c);
 
 			Click("btnNotifiesRefresh");
 			ListView lv = Find<ListView>(Main, "lvNotifies");

@@ -54,22 +54,8 @@ namespace Tests
 			var bad = new ArrayList();
 			m.LoadCompanies(ref bad);
 			foreach (MIVANOCompany c in m.m_aCompanies)
-				Query(c, File.ReadAllText(Path.Combine(TestEnv.Root, "005_UPService/sql/SampleCompany" + c.DBName.Substring(2) + ".sql")));
+				TestEnv.RestoreSample(c);
 			return m;
-		}
-
-		static List<object> Query(MIVANOCompany Company, string Sql)
-		{
-			var list = new List<object>();
-			using (SqlConnection con = Company.NewSqlConnection())
-			using (SqlCommand cmd = new SqlCommand(Sql, con))
-			{
-				con.Open();
-				using (SqlDataReader r = cmd.ExecuteReader())
-					while (r.Read())
-						list.Add(r.GetValue(0));
-			}
-			return list;
 		}
 
 		[Fact]
@@ -100,11 +86,11 @@ namespace Tests
 		public void DeleteNotifyDeletesAnExistingRowOnly()
 		{
 			MIVANOCompany beta = Restored().m_aCompanies.Cast<MIVANOCompany>().Single(c => c.Company == "BETA");
-			DateTime date = (DateTime)Query(beta, "SELECT NotifyDate FROM UP_OnLine_Notify WHERE NotifyGUID = '" + B1 + "'").Single();
+			DateTime date = TestEnv.Query<DateTime>(beta, "SELECT NotifyDate FROM UP_OnLine_Notify WHERE NotifyGUID = '" + B1 + "'").Single();
 
 			Assert.Equal("True", Call("Services.asmx", "DeleteNotify", "Company", "BETA", "User", "gverdi", "Date", date, "GUID", B1).Element("Deleted").Value);
 			Assert.Equal("False", Call("Services.asmx", "DeleteNotify", "Company", "BETA", "User", "gverdi", "Date", date, "GUID", B1).Element("Deleted").Value);
-			Assert.Equal(new object[] { B2 }, Query(beta, "SELECT NotifyGUID FROM UP_OnLine_Notify"));
+			Assert.Equal(new object[] { B2 }, TestEnv.Query<object>(beta, "SELECT NotifyGUID FROM UP_OnLine_Notify"));
 		}
 
 		// Mono's ServiceController has no service manager on Linux: each answer carries its exception.
