@@ -80,7 +80,8 @@ namespace Tests
 			client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml(Encoding.UTF8.GetString(client.UploadData("http://" + Host + "/" + Instance + "/" + Service + "/" + Service + ".asmx", body)));
-			return doc.GetElementsByTagName(Operation + "Result", ns)[0].InnerText;
+			XmlNode result = doc.GetElementsByTagName(Operation + "Result", ns)[0];
+			return result == null ? null : result.InnerText;
 		}
 
 		static string[] Events()
@@ -131,6 +132,22 @@ namespace Tests
 			erp.DoCloseTb(true);
 			Assert.Equal(0, erp.Port);
 			Assert.Equal("false", Ask("TbServices", "IsTbLoaderInstantiated", "easyToken", tb));
+			erp.DoLogout(true);
+		}
+
+		[Fact]
+		public void TbEndedElsewhereIsOpenedAgain()
+		{
+			Erp erp = new Erp();
+			Assert.True(erp.Login("sa", "secret"));
+			Assert.True(erp.CreateTb());
+			string tb = erp.Tb;
+			Ask("TbServices", "CloseTB", "easyToken", tb);
+
+			Assert.True(erp.CreateTb());
+			Assert.NotEqual(tb, erp.Tb);
+			Assert.Equal("true", Ask("LoginManager", "IsValidToken", "authenticationToken", erp.Token));
+			erp.DoCloseTb(true);
 			erp.DoLogout(true);
 		}
 

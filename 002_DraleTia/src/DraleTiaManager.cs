@@ -2396,7 +2396,7 @@ namespace DraleTia
 				else if (!GetTbServices(false).IsTbLoaderInstantiated(m_TBToken))
 				{
 					ReportWarning(Properties.Resources.tbInvalidToken, (int)K2LogWarning.TBServiesInvalidToken);
-					DoLogout(true);
+					DoCloseTb(true);
 				}
 				else
 					return true;

@@ -358,7 +358,7 @@ namespace DraleTia.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The TB instance token is no longer valid: logging out..
+        ///   Looks up a localized string similar to The TB instance token is no longer valid: opening a new TB instance..
         /// </summary>
         internal static string tbInvalidToken {
             get {
