@@ -187,6 +187,15 @@ namespace Tests
 			Assert.Equal(new[] { A1, A2, A4 }, TestEnv.Query<string>(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
 		}
 
+		// A4's mail (K2CheckServicesTask's K2MailTask) carries its body as it is, braces too
+		[Fact]
+		public void MailBodyWithBracesIsSent()
+		{
+			string[] before = Directory.GetFiles(TestEnv.Mail, "*.eml");
+			Assert.True(new DraleTia.K2MailTask(new Manager(false), "check", "{\"service\": \"UPRequestHandler\"}").SendEmail());
+			Assert.Contains("{\"service\": \"UPRequestHandler\"}", Assert.Single(NewMails(before, 1)));
+		}
+
 		[Fact]
 		public void SendNotifyOfAMissingRowLogsNotFound()
 		{

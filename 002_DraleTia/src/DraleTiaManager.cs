@@ -1537,9 +1537,9 @@ namespace DraleTia
 				if (!string.IsNullOrWhiteSpace(PauseReason) || PauseCode != 0)
 					ReportWarning(PauseReason, PauseCode);
 
-				System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name);
-				if (sc != null)
-					sc.Pause();
+				using (System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name))
+					if (sc != null)
+						sc.Pause();
 			}
 		}
 
@@ -1563,9 +1563,9 @@ namespace DraleTia
 			{
 				ExecuteService();
 
-				System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name);
-				if (sc != null && sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
-					StartServiceTimer(false);
+				using (System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name))
+					if (sc != null && sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
+						StartServiceTimer(false);
 			}
 
 			m_bOnServiceTick = false;
@@ -1643,9 +1643,9 @@ namespace DraleTia
 
 			if (CheckOtherServices())
 			{
-				System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name);
-				if (sc != null && sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
-					StartCheckServicesTimer();
+				using (System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(m_Name))
+					if (sc != null && sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
+						StartCheckServicesTimer();
 			}
 
 			m_bOnCehckServicesTick = false;
@@ -1845,6 +1845,7 @@ namespace DraleTia
 				if (eLog != null)
 				{
 					eLog.WriteEntry(Message, Type, ID, (short)((int)ID / 256 + 1));
+					eLog.Dispose();
 					return true;
 				}
 			}
@@ -1864,6 +1865,7 @@ namespace DraleTia
 				if (eLog != null)
 				{
 					eLog.WriteEntry(Message, Type, ID, (short)((int)ID / 256 + 1));
+					eLog.Dispose();
 					return true;
 				}
 			}

@@ -50,9 +50,9 @@ namespace DraleTia
             {
                 if (service.ToBeChecked(CheckTime))
                 {
+                    ServiceController sc = null;
                     try
                     {
-                        ServiceController sc = null;
                         if (!String.IsNullOrWhiteSpace(service.m_Machine))
                         {
                             sc = new ServiceController(service.m_Name, service.m_Machine);
@@ -70,6 +70,10 @@ namespace DraleTia
                     {
                         XmlDocument xmlDocument = null;
                         DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 775);
+                    }
+                    finally
+                    {
+                        sc?.Dispose();
                     }
                 }
             }
@@ -100,7 +104,8 @@ namespace DraleTia
                         DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 775);
                     }
 
-                    if ( (elr == null) || (elr.ReadEvent() == null))
+                    EventRecord er = elr?.ReadEvent();
+                    if ( (elr == null) || (er == null))
                     {
                         StringBuilder MailSubject = new StringBuilder(200);
                         MailSubject.AppendFormat(Properties.Resources.ResourceManager.GetString("msSERVICENOTWORKING"), service.m_Name);
@@ -117,6 +122,8 @@ namespace DraleTia
 
                         System.Threading.Tasks.Task.Factory.StartNew(mailTask.SendEmail);
                     }
+                    er?.Dispose();
+                    elr?.Dispose();
                 }
             }
 

@@ -358,7 +358,7 @@ namespace DraleTia
             {
                 var smtpImplicitClient = new SmtpClient(host, port);
 
-                if (!String.IsNullOrWhiteSpace(host))
+                if (!String.IsNullOrWhiteSpace(user))
                 {
                     smtpImplicitClient.Credentials = new NetworkCredential(user, password);
                 }
@@ -422,7 +422,7 @@ namespace DraleTia
         {
             if (!String.IsNullOrWhiteSpace(m_MailBody))
             {
-                sbBody.AppendFormat(m_MailBody);
+                sbBody.Append(m_MailBody);
             }
         }
 
@@ -438,15 +438,17 @@ namespace DraleTia
 
         protected bool SendSMTPEmail()
         {
+            SmtpClient client = null;
+            MailMessage email = null;
             try
             {
-                SmtpClient client = NewSmtpClient(out MailAddress sender);
+                client = NewSmtpClient(out MailAddress sender);
 
                 string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false, "");
                 string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false, "");
                 string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false, "");
 
-                var email = new MailMessage();
+                email = new MailMessage();
 
                 AddReceiversTo(sReceiversTo);
                 if (m_ReceiversTo != null)
@@ -501,14 +503,17 @@ namespace DraleTia
                 client.Send(email);
                 XmlDocument xmlDocument = null;
                 DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, 264);
-                email.Dispose();
-                client.Dispose();
                 return true;
             }
             catch (Exception e)
             {
                 XmlDocument xmlDocument = null;
                 DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+            }
+            finally
+            {
+                email?.Dispose();
+                client?.Dispose();
             }
 
             return false;
@@ -517,15 +522,17 @@ namespace DraleTia
 
         protected bool SendAIMEmail()
         {
+            AegisImplicitMail.MimeMailer client = null;
+            AegisImplicitMail.MimeMailMessage email = null;
             try
             {
-                AegisImplicitMail.MimeMailer client = NewAIMSmtpClient(out MailAddress sender);
+                client = NewAIMSmtpClient(out MailAddress sender);
 
                 string sReceiversTo = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMail", false, "");
                 string sReceiversCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailCC", false, "");
                 string sReceiversBCC = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "eMailBCC", false, "");
 
-                var email = new AegisImplicitMail.MimeMailMessage();
+                email = new AegisImplicitMail.MimeMailMessage();
 
                 AddReceiversTo(sReceiversTo);
                 if (m_ReceiversTo != null)
@@ -581,14 +588,17 @@ namespace DraleTia
 
                 XmlDocument xmlDocument = null;
                 DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, 264);
-                email.Dispose();
-                client.Dispose();
                 return true;
             }
             catch (Exception e)
             {
                 XmlDocument xmlDocument = null;
                 DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+            }
+            finally
+            {
+                email?.Dispose();
+                client?.Dispose();
             }
 
             return false;
