@@ -207,14 +207,30 @@ namespace Tests
 			Assert.Contains(string.Format(Texts.GetString("notifyNotFound"), "no-such-notify", date, "ALPHA"), Assert.Single(NewEvents(before, 795)));
 		}
 
-		[Fact]
-		public void RunDBMaintenanceDeletesOldDoneAndFailedRequests()
+		// the keep hours unset, or set to what is no number of hours: 720 failed and 168 done hours
+		[Theory]
+		[InlineData(null, null)]
+		[InlineData("-1", "thirty days")]
+		public void RunDBMaintenanceDeletesOldDoneAndFailedRequests(string KeepDone, string KeepFailed)
 		{
 			var m = new Manager(true).Restored();
 			string[] before = Events();
+			byte[] saved = File.ReadAllBytes(m.PathConfig);
+			if (KeepDone != null)
+			{
+				m.Set("DBMaintenanceKeepDoneHours", KeepDone);
+				m.Set("DBMaintenanceKeepFailedHours", KeepFailed);
+			}
 
-			// default 720 failed and 168 done hours; the counts come from pool threads, zeros too (verbose)
-			Assert.True(m.RunDBMaintenance());
+			// the counts come from pool threads, zeros too (verbose)
+			try
+			{
+				Assert.True(m.RunDBMaintenance());
+			}
+			finally
+			{
+				File.WriteAllBytes(m.PathConfig, saved);
+			}
 			string[] counts = NewEvents(before, 274, 4);
 
 			Assert.Equal(4, counts.Length);

@@ -39,14 +39,13 @@ namespace UPNotify
                 m_Log = NotifyManager.Log;
                 m_Verbose = NotifyManager.Verbose;
 
-                // A setting that is not an integer, or is negative, becomes 0 rather than falling
-                // back to the 168 default. The TryParse failure itself also leaves 0 in the field.
+                // A setting that is not an integer, or is negative, falls back to the 168 default.
                 if (!int.TryParse(NotifyManager.GetApplicationSetting("DBMaintenanceKeepDoneHours", false, "168", null), out m_KeepDoneHours) || m_KeepDoneHours < 0)
-                    m_KeepDoneHours = 0;
+                    m_KeepDoneHours = 168;
 
-                // Same rule as the done window: an unparsable or negative value gives 0, not 720.
+                // Same rule as the done window: an unparsable or negative value gives 720.
                 if (!int.TryParse(NotifyManager.GetApplicationSetting("DBMaintenanceKeepFailedHours", false, "720", null), out m_KeepFailedHours) || m_KeepFailedHours < 0)
-                    m_KeepFailedHours = 0;
+                    m_KeepFailedHours = 720;
             }
 
             // A null Company, or a failed connection, ends up here. The adapter is then left null,

@@ -383,8 +383,9 @@ namespace UPNotify
             // any email notify to send ?
             if (daUPnotify != null && drUPnotify != null)
             {
-                UPMailTask upmt = new UPMailTask(this, GetMailSubject(Company, drUPnotify.NotifyType, drUPnotify.NotifyUser, null, drUPnotify.RequestDescription), Company
-                    , drUPnotify.NotifyType, drUPnotify.NotifyUser, drUPnotify.NotifyDate, drUPnotify.NotifyGUID);
+                int nNotifyType = drUPnotify.IsNotifyTypeNull() ? 0 : drUPnotify.NotifyType;
+                UPMailTask upmt = new UPMailTask(this, GetMailSubject(Company, nNotifyType, drUPnotify.NotifyUser, null, drUPnotify.RequestDescription), Company
+                    , nNotifyType, drUPnotify.NotifyUser, drUPnotify.NotifyDate, drUPnotify.NotifyGUID);
 
                 // SUCCESS or FAILURE tasks (not simple and/or good to maintain info about)
                 if (!drUPnotify.IsNotifyTypeNull() && drUPnotify.NotifyType >= 3 && drUPnotify.NotifyType <= 5)
@@ -537,16 +538,19 @@ namespace UPNotify
             , out int DBMaintenanceTimerMinutes, out int DBMaintenanceKeepDoneHours, out int DBMaintenanceKeepFailedHours, string sUseConfigFile = null)
         {
             // int.TryParse sets the out value to 0 on a bad string, so an unparsable setting reads
-            // back as 0 here, with no range check. Defaults are 30 seconds, 5 and 120 minutes, 168
-            // hours (7 days) and 720 hours (30 days).
+            // back as 0 here, with no range check; the keep hours read back as the maintenance uses
+            // them, 168 or 720 for a bad or negative value. Defaults are 30 seconds, 5 and 120
+            // minutes, 168 hours (7 days) and 720 hours (30 days).
             int.TryParse(GetApplicationSetting(NormalTimerSetting, false, NormalTimerDefault, sUseConfigFile), out NotifyTimerSeconds);
             eMail = GetApplicationSetting("eMail", false, "", sUseConfigFile);
             eMailCC = GetApplicationSetting("eMailCC", false, "", sUseConfigFile);
             eMailBCC = GetApplicationSetting("eMailBCC", false, "", sUseConfigFile);
             int.TryParse(GetApplicationSetting("CheckOtherServicesTimerMinutes", false, "5", sUseConfigFile), out CheckOtherServicesTimerMinutes);
             int.TryParse(GetApplicationSetting("DBMaintenanceTimerMinutes", false, "120", sUseConfigFile), out DBMaintenanceTimerMinutes);
-            int.TryParse(GetApplicationSetting("DBMaintenanceKeepDoneHours", false, "168", sUseConfigFile), out DBMaintenanceKeepDoneHours);
-            int.TryParse(GetApplicationSetting("DBMaintenanceKeepFailedHours", false, "720", sUseConfigFile), out DBMaintenanceKeepFailedHours);
+            if (!int.TryParse(GetApplicationSetting("DBMaintenanceKeepDoneHours", false, "168", sUseConfigFile), out DBMaintenanceKeepDoneHours) || DBMaintenanceKeepDoneHours < 0)
+                DBMaintenanceKeepDoneHours = 168;
+            if (!int.TryParse(GetApplicationSetting("DBMaintenanceKeepFailedHours", false, "720", sUseConfigFile), out DBMaintenanceKeepFailedHours) || DBMaintenanceKeepFailedHours < 0)
+                DBMaintenanceKeepFailedHours = 720;
         }
 
         /// <summary>
@@ -676,11 +680,11 @@ namespace UPNotify
             RunDBMaintenance();
 
             // start timer for next round
-            ServiceController sc = new ServiceController(m_Name);
             // The timer is restarted only while the Windows service reports Running, so a service
             // that is stopping or paused keeps it stopped.
-            if (sc != null && sc.Status == ServiceControllerStatus.Running)
-                StartMaintenanceTimer();
+            using (ServiceController sc = new ServiceController(m_Name))
+                if (sc != null && sc.Status == ServiceControllerStatus.Running)
+                    StartMaintenanceTimer();
 
             // Cleared here as well because StartMaintenanceTimer, which also clears it, is skipped
             // when the service is not running.
