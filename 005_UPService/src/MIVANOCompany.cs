@@ -127,8 +127,9 @@ namespace UPService
         /// </summary>
         public bool UpdateParameters(SqlConnection SysDBConnection, ref string Login, bool bNotify, bool bRequest)
         {
-            M4GOUPService.K2_Parameters_UP_OnLineRow ParametersRow =
-                GetParameters(this, SysDBConnection, NewSqlConnection(), ref Login);
+            M4GOUPService.K2_Parameters_UP_OnLineRow ParametersRow;
+            using (SqlConnection CompanyDBConnection = NewSqlConnection())
+                ParametersRow = GetParameters(this, SysDBConnection, CompanyDBConnection, ref Login);
             if (ParametersRow != null)
             {
                 bool bPass = true;

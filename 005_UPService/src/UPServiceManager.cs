@@ -249,17 +249,17 @@ namespace UPService
             {
                 try
                 {
-                    ServiceController SC = new ServiceController(ServiceName);
-                    if (SC != null)
-                    {
-                        XmlElement xmlE = xmlResponse.CreateElement("Status");
-                        xmlResponse.DocumentElement.AppendChild(xmlE);
-                        xmlE.InnerText = SC.Status.ToString();
+                    using (ServiceController SC = new ServiceController(ServiceName))
+                        if (SC != null)
+                        {
+                            XmlElement xmlE = xmlResponse.CreateElement("Status");
+                            xmlResponse.DocumentElement.AppendChild(xmlE);
+                            xmlE.InnerText = SC.Status.ToString();
 
-                        XmlAttribute xmlA = xmlResponse.CreateAttribute("code");
-                        xmlE.Attributes.Append(xmlA);
-                        xmlA.Value = ((int)SC.Status).ToString(System.Globalization.NumberFormatInfo.InvariantInfo);
-                    }
+                            XmlAttribute xmlA = xmlResponse.CreateAttribute("code");
+                            xmlE.Attributes.Append(xmlA);
+                            xmlA.Value = ((int)SC.Status).ToString(System.Globalization.NumberFormatInfo.InvariantInfo);
+                        }
                 }
                 catch (Exception ex)
                 {
@@ -281,13 +281,13 @@ namespace UPService
             {
                 try
                 {
-                    ServiceController SC = new ServiceController(ServiceName);
-                    if (SC != null && SC.Status == ServiceControllerStatus.Stopped)
-                    {
-                        SC.Start();
-                        if (WaitStatusMinutes > 0)
-                            SC.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, WaitStatusMinutes, 0));
-                    }
+                    using (ServiceController SC = new ServiceController(ServiceName))
+                        if (SC != null && SC.Status == ServiceControllerStatus.Stopped)
+                        {
+                            SC.Start();
+                            if (WaitStatusMinutes > 0)
+                                SC.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, WaitStatusMinutes, 0));
+                        }
                 }
                 catch (Exception ex)
                 {
@@ -304,13 +304,13 @@ namespace UPService
             {
                 try
                 {
-                    ServiceController SC = new ServiceController(ServiceName);
-                    if (SC != null && SC.Status != ServiceControllerStatus.Stopped)
-                    {
-                        SC.Stop();
-                        if (WaitStatusMinutes > 0)
-                            SC.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, WaitStatusMinutes, 0));
-                    }
+                    using (ServiceController SC = new ServiceController(ServiceName))
+                        if (SC != null && SC.Status != ServiceControllerStatus.Stopped)
+                        {
+                            SC.Stop();
+                            if (WaitStatusMinutes > 0)
+                                SC.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, WaitStatusMinutes, 0));
+                        }
                 }
                 catch (Exception ex)
                 {
@@ -327,14 +327,14 @@ namespace UPService
             {
                 try
                 {
-                    ServiceController SC = new ServiceController(ServiceName);
                     // Pause and continue are skipped for services that do not support them.
-                    if (SC != null && SC.Status == ServiceControllerStatus.Running && SC.CanPauseAndContinue)
-                    {
-                        SC.Pause();
-                        if (WaitStatusMinutes > 0)
-                            SC.WaitForStatus(ServiceControllerStatus.Paused, new TimeSpan(0, WaitStatusMinutes, 0));
-                    }
+                    using (ServiceController SC = new ServiceController(ServiceName))
+                        if (SC != null && SC.Status == ServiceControllerStatus.Running && SC.CanPauseAndContinue)
+                        {
+                            SC.Pause();
+                            if (WaitStatusMinutes > 0)
+                                SC.WaitForStatus(ServiceControllerStatus.Paused, new TimeSpan(0, WaitStatusMinutes, 0));
+                        }
                 }
                 catch (Exception ex)
                 {
@@ -351,13 +351,13 @@ namespace UPService
             {
                 try
                 {
-                    ServiceController SC = new ServiceController(ServiceName);
-                    if (SC != null && SC.Status == ServiceControllerStatus.Paused && SC.CanPauseAndContinue)
-                    {
-                        SC.Continue();
-                        if (WaitStatusMinutes > 0)
-                            SC.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, WaitStatusMinutes, 0));
-                    }
+                    using (ServiceController SC = new ServiceController(ServiceName))
+                        if (SC != null && SC.Status == ServiceControllerStatus.Paused && SC.CanPauseAndContinue)
+                        {
+                            SC.Continue();
+                            if (WaitStatusMinutes > 0)
+                                SC.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, WaitStatusMinutes, 0));
+                        }
                 }
                 catch (Exception ex)
                 {
