@@ -198,6 +198,8 @@ namespace UPSvcConfig
 
 				lvFilters.Items.Add(oItem);
 			}
+
+			dlg.Dispose();
 		}
 
 		private void btnFilterEdit_Click(object sender, EventArgs e)
@@ -245,6 +247,8 @@ namespace UPSvcConfig
 						oItem.SubItems.Add(dlg.Access);
 					}
 				}
+
+				dlg.Dispose();
 			}
 		}
 
