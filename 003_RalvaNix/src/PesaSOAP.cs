@@ -140,8 +140,8 @@ namespace RalvaNix
 
                   if ((m_Login != null) && m_Login.DataReponse.OperationExecuted && (task.Result.@return.DataReponse.result == "OK"))
                      return true;
-                  else
-                     m_LastError = task.Result.@return.DataReponse.note;
+                  else if (m_Login != null)
+                     m_LastError = m_Login.DataReponse.note;
                }
             }
          }
@@ -260,7 +260,7 @@ namespace RalvaNix
       {
          if (m_wsClient != null)
          {
-            m_wsClient.logoutAsync();
+            m_wsClient.logoutAsync().ContinueWith(task => m_wsClient.Abort());
          }
       }
 
