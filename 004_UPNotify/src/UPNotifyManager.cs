@@ -538,19 +538,16 @@ namespace UPNotify
             , out int DBMaintenanceTimerMinutes, out int DBMaintenanceKeepDoneHours, out int DBMaintenanceKeepFailedHours, string sUseConfigFile = null)
         {
             // int.TryParse sets the out value to 0 on a bad string, so an unparsable setting reads
-            // back as 0 here, with no range check; the keep hours read back as the maintenance uses
-            // them, 168 or 720 for a bad or negative value. Defaults are 30 seconds, 5 and 120
-            // minutes, 168 hours (7 days) and 720 hours (30 days).
+            // back as 0 here, with no range check. Defaults are 30 seconds, 5 and 120 minutes, 168
+            // hours (7 days) and 720 hours (30 days).
             int.TryParse(GetApplicationSetting(NormalTimerSetting, false, NormalTimerDefault, sUseConfigFile), out NotifyTimerSeconds);
             eMail = GetApplicationSetting("eMail", false, "", sUseConfigFile);
             eMailCC = GetApplicationSetting("eMailCC", false, "", sUseConfigFile);
             eMailBCC = GetApplicationSetting("eMailBCC", false, "", sUseConfigFile);
             int.TryParse(GetApplicationSetting("CheckOtherServicesTimerMinutes", false, "5", sUseConfigFile), out CheckOtherServicesTimerMinutes);
             int.TryParse(GetApplicationSetting("DBMaintenanceTimerMinutes", false, "120", sUseConfigFile), out DBMaintenanceTimerMinutes);
-            if (!int.TryParse(GetApplicationSetting("DBMaintenanceKeepDoneHours", false, "168", sUseConfigFile), out DBMaintenanceKeepDoneHours) || DBMaintenanceKeepDoneHours < 0)
-                DBMaintenanceKeepDoneHours = 168;
-            if (!int.TryParse(GetApplicationSetting("DBMaintenanceKeepFailedHours", false, "720", sUseConfigFile), out DBMaintenanceKeepFailedHours) || DBMaintenanceKeepFailedHours < 0)
-                DBMaintenanceKeepFailedHours = 720;
+            int.TryParse(GetApplicationSetting("DBMaintenanceKeepDoneHours", false, "168", sUseConfigFile), out DBMaintenanceKeepDoneHours);
+            int.TryParse(GetApplicationSetting("DBMaintenanceKeepFailedHours", false, "720", sUseConfigFile), out DBMaintenanceKeepFailedHours);
         }
 
         /// <summary>
