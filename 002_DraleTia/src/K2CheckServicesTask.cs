@@ -105,7 +105,7 @@ namespace DraleTia
                     }
 
                     EventRecord er = elr?.ReadEvent();
-                    if ( (elr == null) || (er == null))
+                    if (er == null)
                     {
                         StringBuilder MailSubject = new StringBuilder(200);
                         MailSubject.AppendFormat(Properties.Resources.ResourceManager.GetString("msSERVICENOTWORKING"), service.m_Name);
