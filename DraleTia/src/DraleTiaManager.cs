@@ -2011,18 +2011,18 @@ namespace DraleTia
 			binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
 
 			int
-				nMinutes = 0, nHours;
+				nHours = 0, nMinutes;
 
-			if (!int.TryParse(GetApplicationSetting("LoginManagerTimeoutMinutes", false, "5"), out nHours) || nHours < 1)
-				nHours = 5;
+			if (!int.TryParse(GetApplicationSetting("LoginManagerTimeoutMinutes", false, "5"), out nMinutes) || nMinutes < 1)
+				nMinutes = 5;
 
-			if (nHours > 60)
+			if (nMinutes > 60)
 			{
-				nMinutes = nHours / 60;
-				nHours = nHours % 60;
+				nHours = nMinutes / 60;
+				nMinutes = nMinutes % 60;
 			}
 
-			binding.SendTimeout = new TimeSpan(nMinutes, nHours, 0);
+			binding.SendTimeout = new TimeSpan(nHours, nMinutes, 0);
 
 			binding.MaxReceivedMessageSize = int.MaxValue;
 			binding.BypassProxyOnLocal = true;
@@ -2331,18 +2331,18 @@ namespace DraleTia
 			binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
 
 			int
-				nMinutes = 0, nHours;
+				nHours = 0, nMinutes;
 
-			if (!int.TryParse(GetApplicationSetting("TBLoaderTimeoutMinutes", false, "20"), out nHours) || nHours < 1)
-				nHours = 20;
+			if (!int.TryParse(GetApplicationSetting("TBLoaderTimeoutMinutes", false, "20"), out nMinutes) || nMinutes < 1)
+				nMinutes = 20;
 
-			if (nHours > 60)
+			if (nMinutes > 60)
 			{
-				nMinutes = nHours / 60;
-				nHours = nHours % 60;
+				nHours = nMinutes / 60;
+				nMinutes = nMinutes % 60;
 			}
 
-			binding.SendTimeout = new TimeSpan(nMinutes, nHours, 0);
+			binding.SendTimeout = new TimeSpan(nHours, nMinutes, 0);
 
 			binding.MaxReceivedMessageSize = int.MaxValue;
 			binding.BypassProxyOnLocal = true;
@@ -2537,18 +2537,18 @@ namespace DraleTia
 			binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
 
 			int
-				nMinutes = 0, nHours;
+				nHours = 0, nMinutes;
 
-			if (!int.TryParse(this.GetApplicationSetting("LockManagerTimeoutMinutes", false, "5"), out nHours) || nHours < 1)
-				nHours = 5;
+			if (!int.TryParse(this.GetApplicationSetting("LockManagerTimeoutMinutes", false, "5"), out nMinutes) || nMinutes < 1)
+				nMinutes = 5;
 
-			if (nHours > 60)
+			if (nMinutes > 60)
 			{
-				nMinutes = nHours / 60;
-				nHours = nHours % 60;
+				nHours = nMinutes / 60;
+				nMinutes = nMinutes % 60;
 			}
 
-			binding.SendTimeout = new TimeSpan(nMinutes, nHours, 0);
+			binding.SendTimeout = new TimeSpan(nHours, nMinutes, 0);
 
 			binding.MaxReceivedMessageSize = int.MaxValue;
 			binding.BypassProxyOnLocal = true;

@@ -356,14 +356,14 @@ namespace DraleTia
 
             if (!isAIM)
             {
-                var smtpImplicitClient = new SmtpClient(host, port);
+                var smtpClient = new SmtpClient(host, port);
 
                 if (!String.IsNullOrWhiteSpace(user))
                 {
-                    smtpImplicitClient.Credentials = new NetworkCredential(user, password);
+                    smtpClient.Credentials = new NetworkCredential(user, password);
                 }
-                smtpImplicitClient.EnableSsl = sslEnable;
-                smtpImplicitClient.Timeout = timeout;
+                smtpClient.EnableSsl = sslEnable;
+                smtpClient.Timeout = timeout;
 
                 if (!String.IsNullOrWhiteSpace(senderDisplayName))
                 {
@@ -374,7 +374,7 @@ namespace DraleTia
                     Sender = new MailAddress(senderAdress);
                 }
 
-                return smtpImplicitClient;
+                return smtpClient;
             }
 
             Sender = null;
