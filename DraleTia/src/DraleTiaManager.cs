@@ -195,10 +195,7 @@ namespace DraleTia
 		{
 			m_Name = string.Empty;
 
-			System.Guid
-				gGuid = System.Guid.NewGuid();
-
-			m_ServiceGUID = gGuid.ToString();
+			m_ServiceGUID = System.Guid.NewGuid().ToString();
 
 			m_LMCompany = string.Empty;
 
@@ -238,7 +235,7 @@ namespace DraleTia
 				if (m_Name.Substring(0, appPath.Length) == appPath)
 					m_Name = m_Name.Substring(appPath.Length);
 
-				m_Name = Name.ToLower() + ".".ToLower() + m_Name.Replace('/', '.');
+				m_Name = Name.ToLower() + "." + m_Name.Replace('/', '.');
 
 				m_RequestAllowed = IsRequestAllowed(m_Name, m_Request.UserHostAddress, m_Request.IsLocal);
 			}
@@ -1844,7 +1841,7 @@ namespace DraleTia
 
 				if (eLog != null)
 				{
-					eLog.WriteEntry(Message, Type, ID, (short)((int)ID / 256 + 1));
+					eLog.WriteEntry(Message, Type, ID, (short)(ID / 256 + 1));
 					eLog.Dispose();
 					return true;
 				}
@@ -1864,7 +1861,7 @@ namespace DraleTia
 
 				if (eLog != null)
 				{
-					eLog.WriteEntry(Message, Type, ID, (short)((int)ID / 256 + 1));
+					eLog.WriteEntry(Message, Type, ID, (short)(ID / 256 + 1));
 					eLog.Dispose();
 					return true;
 				}
@@ -1977,10 +1974,7 @@ namespace DraleTia
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder(200);
 
-				string
-					sMessageFormat = Properties.Resources.taskCancelled;
-
-				sb.AppendFormat(sMessageFormat, TaskName);
+				sb.AppendFormat(Properties.Resources.taskCancelled, TaskName);
 				ReportError(sb.ToString(), LogID);
 			}
 			else if (aTask.IsFaulted)
@@ -1991,10 +1985,7 @@ namespace DraleTia
 				{
 					System.Text.StringBuilder sb = new System.Text.StringBuilder(200);
 
-					string
-						sMessageFormat = Properties.Resources.taskFailed;
-
-					sb.AppendFormat(sMessageFormat, TaskName);
+					sb.AppendFormat(Properties.Resources.taskFailed, TaskName);
 					ReportError(sb.ToString(), LogID);
 				}
 			}
@@ -2851,10 +2842,7 @@ namespace DraleTia
 				try
 				{
 					XmlDocument doc = new XmlDocument();
-					string
-						sLocks = client.GetLockEntriesAtt();
-
-					doc.LoadXml(sLocks);
+					doc.LoadXml(client.GetLockEntriesAtt());
 					return doc;
 				}
 				catch (System.ServiceModel.FaultException fex)

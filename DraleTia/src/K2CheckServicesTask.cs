@@ -69,7 +69,7 @@ namespace DraleTia
                     catch (Exception e)
                     {
                         XmlDocument xmlDocument = null;
-                        DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 775);
+                        DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.CheckServiceWorkingFailed);
                     }
                     finally
                     {
@@ -101,7 +101,7 @@ namespace DraleTia
                     catch (Exception e)
                     {
                         XmlDocument xmlDocument = null;
-                        DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 775);
+                        DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.CheckServiceWorkingFailed);
                     }
 
                     EventRecord er = elr?.ReadEvent();

@@ -34,9 +34,7 @@ namespace DraleTia
                 m_Log = ServiceManager.Log;
                 m_WSFolder = ServiceManager.WSFolder;
                 m_CfgName = ServiceManager.CfgName;
-                string sUseAIMsmtp = ServiceManager.GetApplicationSetting("smtpUseAIM", false, "False");
-
-                Boolean.TryParse(sUseAIMsmtp, out m_UseAIMsmtp);
+                Boolean.TryParse(ServiceManager.GetApplicationSetting("smtpUseAIM", false, "False"), out m_UseAIMsmtp);
             }
             m_MailSubject = MailSubject;
             m_MailBody = MailBody;
@@ -49,8 +47,7 @@ namespace DraleTia
             m_WSFolder = WSFolder;
             m_CfgName = CfgName;
 
-            string sUseAIMsmtp = DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "smtpUseAIM", false, "False");
-            Boolean.TryParse(sUseAIMsmtp, out m_UseAIMsmtp);
+            Boolean.TryParse(DraleTiaManager.GetApplicationSetting(m_WSFolder, m_CfgName, "smtpUseAIM", false, "False"), out m_UseAIMsmtp);
 
             m_MailSubject = MailSubject;
             m_MailBody = MailBody;
@@ -178,7 +175,7 @@ namespace DraleTia
                 catch (Exception e)
                 {
                     XmlDocument xmlDocument = null;
-                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
                 }
         }
 
@@ -226,7 +223,7 @@ namespace DraleTia
                 catch (Exception e)
                 {
                     XmlDocument xmlDocument = null;
-                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
                 }
         }
 
@@ -280,7 +277,7 @@ namespace DraleTia
                 catch (Exception e)
                 {
                     XmlDocument xmlDocument = null;
-                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
                 }
             }
         }
@@ -335,7 +332,7 @@ namespace DraleTia
                 catch (Exception e)
                 {
                     XmlDocument xmlDocument = null;
-                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                    DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
                 }
             }
         }
@@ -502,13 +499,13 @@ namespace DraleTia
 
                 client.Send(email);
                 XmlDocument xmlDocument = null;
-                DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, 264);
+                DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, (int)DraleTiaManager.K2LogOperation.MailSent);
                 return true;
             }
             catch (Exception e)
             {
                 XmlDocument xmlDocument = null;
-                DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
             }
             finally
             {
@@ -587,13 +584,13 @@ namespace DraleTia
                 client.Send(email);
 
                 XmlDocument xmlDocument = null;
-                DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, 264);
+                DraleTiaManager.ReportInformation(false, ref xmlDocument, m_LogSource, m_Log, email.Subject + "\r\n\r\n" + email.Body, (int)DraleTiaManager.K2LogOperation.MailSent);
                 return true;
             }
             catch (Exception e)
             {
                 XmlDocument xmlDocument = null;
-                DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, 774);
+                DraleTiaManager.ReportException(false, ref xmlDocument, m_LogSource, m_Log, e, (int)DraleTiaManager.K2LogError.MailFailed);
             }
             finally
             {
