@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	// DraleTia's ERP calls (E1 to E4) through a DraleTiaManager subclass, as examples/ErpExample makes them,
+	// DraleTia's ERP calls through a DraleTiaManager subclass, as examples/ErpExample makes them,
 	// against stubs/ErpServices started by .ci/test on ErpPort with the logins sa:ACME:secret and clerk:ACME:clerk1.
 	// The subclass reads its own settings file ErpTests.dll.config (CfgName), written here; Mono's WCF client
 	// can't run Task-based operations, so it takes the synchronous calls (…Async settings False).
@@ -107,7 +107,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void E1_LogsInAndOut()
+		public void LogsInAndOut()
 		{
 			Erp erp = new Erp();
 			Assert.True(erp.Login("sa", "secret"));
@@ -120,7 +120,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void E2_OpensAndClosesTb()
+		public void OpensAndClosesTb()
 		{
 			Erp erp = new Erp();
 			Assert.True(erp.Login("sa", "secret"));
@@ -152,7 +152,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void E3_LocksListsAndUnlocks()
+		public void LocksListsAndUnlocks()
 		{
 			Erp erp = new Erp();
 			string key = Guid.NewGuid().ToString();
@@ -171,7 +171,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void E4_EnumUsersAnswersTheUsers()
+		public void EnumUsersAnswersTheUsers()
 		{
 			XmlDocument users = new XmlDocument();
 			users.AppendChild(users.CreateElement("Users"));

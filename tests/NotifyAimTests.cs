@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-	// E5: with smtpUseAIM True the notify service mails through AegisImplicitMail (stubs/AegisImplicitMail)
+	// With smtpUseAIM True the notify service mails through AegisImplicitMail (stubs/AegisImplicitMail)
 	// to the SMTP stand-in.
 	public class NotifyAimTests
 	{
