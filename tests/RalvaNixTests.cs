@@ -11,7 +11,7 @@ namespace Tests
 	// with the operator operator:scale and the scales BAL1=12.5, BAL2=7.25, BAL3=3.4 (kg).
 	public class RalvaNixTests
 	{
-		static readonly string Exe = Path.Combine(TestEnv.Root, "003_RalvaNix", "bin", "Debug", "net48", "RalvaNix.exe");
+		static readonly string Exe = Path.Combine(TestEnv.Root, "RalvaNix", "bin", "Debug", "net48", "RalvaNix.exe");
 
 		// Runs RalvaNix.exe with args; each "name=value" of settings is changed in a copy of the exe and its config.
 		static int Run(out string output, string[] settings, params string[] args)
