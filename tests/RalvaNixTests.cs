@@ -42,7 +42,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void D1_ReadsTheLastWeightOfANamedScale()
+		public void ReadsTheLastWeightOfANamedScale()
 		{
 			string output;
 			Assert.Equal(0, Run(out output, new string[0], "BAL1"));
@@ -52,7 +52,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void D2_SendsAWeighingWithAnId()
+		public void SendsAWeighingWithAnId()
 		{
 			string output;
 			Assert.Equal(0, Run(out output, new string[0], "BAL2", "weigh", "A-17"));
@@ -62,7 +62,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void D3_ZeroesTheScale()
+		public void ZeroesTheScale()
 		{
 			string output;
 			Assert.Equal(0, Run(out output, new string[0], "BAL3", "zero"));
