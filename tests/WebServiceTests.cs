@@ -129,7 +129,7 @@ namespace Tests
 		public void CheckRequestsRuleRefusesTheCall(bool? Local, string Filter)
 		{
 			const string Method = "up_online.data.getsqldatabase";
-			string config = Path.Combine(TestEnv.Root, "004_UPNotify/UP_OnLineWS/bin/UPService.dll.config");
+			string config = Path.Combine(TestEnv.Root, "UPNotify/UP_OnLineWS/bin/UPService.dll.config");
 			byte[] saved = File.ReadAllBytes(config);
 			var m = new UPNotifyManager("UPNotifyHandler", false, null);
 			K2CheckRequest[] rules = m.GetCheckRequests(null, config);
