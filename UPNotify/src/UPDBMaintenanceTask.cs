@@ -61,7 +61,7 @@ namespace UPNotify
             catch (Exception ex)
             {
                 System.Xml.XmlDocument dummy = null;
-                DraleTia.DraleTiaManager.ReportException(false, ref dummy, m_LogSource, m_Log, ex, 796);
+                DraleTia.DraleTiaManager.ReportException(false, ref dummy, m_LogSource, m_Log, ex, (int)UPService.UPServiceManager.UPLogError.DBMaintenanceFailed);
 
                 m_daRequests = null;
             }
@@ -96,7 +96,7 @@ namespace UPNotify
                         // The resource format takes the company as {0} and the deleted row count
                         // as {1}.
                         sbInfo.AppendFormat(UPNotify.Properties.Resources.ResourceManager.GetString("mainFailedDeleted"), m_Company, deleted);
-                        DraleTia.DraleTiaManager.ReportInformation(false, ref dummy, m_LogSource, m_Log, sbInfo.ToString(), 274);
+                        DraleTia.DraleTiaManager.ReportInformation(false, ref dummy, m_LogSource, m_Log, sbInfo.ToString(), (int)UPService.UPServiceManager.UPLogOperation.DBMaintenance);
                     }
 
                     // Delete DONE records older than the expiration date.
@@ -109,13 +109,13 @@ namespace UPNotify
                         StringBuilder sbInfo = new StringBuilder(200);
 
                         sbInfo.AppendFormat(UPNotify.Properties.Resources.ResourceManager.GetString("mainDoneDeleted"), m_Company, deleted);
-                        DraleTia.DraleTiaManager.ReportInformation(false, ref dummy, m_LogSource, m_Log, sbInfo.ToString(), 274);
+                        DraleTia.DraleTiaManager.ReportInformation(false, ref dummy, m_LogSource, m_Log, sbInfo.ToString(), (int)UPService.UPServiceManager.UPLogOperation.DBMaintenance);
                     }
                 }
 
                 catch (Exception ex)
                 {
-                    DraleTia.DraleTiaManager.ReportException(false, ref dummy, m_LogSource, m_Log, ex, 796);
+                    DraleTia.DraleTiaManager.ReportException(false, ref dummy, m_LogSource, m_Log, ex, (int)UPService.UPServiceManager.UPLogError.DBMaintenanceFailed);
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace UPNotify
         /// <param name="NotifyGUID"></param>
         public UPMailTask(UPNotifyManager NotifyManager, string MailSubject, 
             string Company, int NotifyType, string NotifyUser, DateTime NotifyDate, string NotifyGUID)
-            : base(NotifyManager as DraleTia.DraleTiaManager, MailSubject, "")
+            : base(NotifyManager, MailSubject, "")
         {
             // SetNotify
             m_Company = Company;

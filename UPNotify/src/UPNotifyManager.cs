@@ -229,7 +229,7 @@ namespace UPNotify
             {
                 // Exceptions, including those from the send task, are logged under event 795 so
                 // the tick itself does not throw.
-                ReportException(e, 795);
+                ReportException(e, (int)UPLogError.NotifyFailed);
             }
         }
 
@@ -354,7 +354,7 @@ namespace UPNotify
             // notify not found
             StringBuilder sb = new StringBuilder(50);
             sb.AppendFormat(UPNotify.Properties.Resources.ResourceManager.GetString("notifyNotFound"), GUID, Date, Company);
-            ReportError(sb.ToString(), 795);
+            ReportError(sb.ToString(), (int)UPLogError.NotifyFailed);
             return false;
         }
 
@@ -474,15 +474,15 @@ namespace UPNotify
                 // one tick sends at most one email. An exception thrown by SendEmail comes out of
                 // Wait wrapped in an AggregateException.
                 task.Wait();
-                bool flag = task.Result;
+                bool bSent = task.Result;
 
                 // The row is deleted only after a successful send. On failure it stays in the
                 // table and can be picked up again on a later tick.
-                if (flag)
+                if (bSent)
                     daUPnotify.DeleteNotify(drUPnotify.NotifyUser, drUPnotify.NotifyDate, drUPnotify.NotifyGUID);
 
                 // done
-                return flag;
+                return bSent;
             }
 
             return false;
@@ -515,7 +515,7 @@ namespace UPNotify
                     }
                     catch (Exception e)
                     {
-                        ReportException(e, 807);
+                        ReportException(e, (int)UPLogError.DeleteNotifyFailed);
                     }
                 }
 
@@ -608,7 +608,7 @@ namespace UPNotify
 
                 StringBuilder sbM = new StringBuilder(50);
                 sbM.AppendFormat(UPNotify.Properties.Resources.ResourceManager.GetString("maintenanceTimerMinutes"), DBMaintenanceTimer);
-                ReportWarning(sbM.ToString(), 513);
+                ReportWarning(sbM.ToString(), (int)K2LogWarning.ServiceTimer);
             }
 
             if (m_MaintenanceTimer != null)
@@ -671,7 +671,7 @@ namespace UPNotify
             // The timer is stopped first so no second tick fires while this one is handled. The
             // flag set here makes ServiceIsWaiting report false in the meantime.
             StopMaintenanceTimer(true);
-            ReportInformation(UPNotify.Properties.Resources.ResourceManager.GetString("maintenanceTick"), 12, true);
+            ReportInformation(UPNotify.Properties.Resources.ResourceManager.GetString("maintenanceTick"), (int)UPLogEvent.OnDBMaintenanceTimerTick, true);
             // This only queues one task per company and returns without waiting, so the flag
             // covers the start of maintenance, not its work.
             RunDBMaintenance();

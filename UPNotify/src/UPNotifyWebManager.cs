@@ -306,7 +306,7 @@ namespace UPNotify
                     }
                 }
 
-                ReportInformation(UPNotify.Properties.Resources.ResourceManager.GetString("notifyEnum"), 275, true);
+                ReportInformation(UPNotify.Properties.Resources.ResourceManager.GetString("notifyEnum"), (int)UPLogOperation.NotifyEnum, true);
             }
 
             AddWebLogToXml(ref xmlResponse);
@@ -326,8 +326,7 @@ namespace UPNotify
             if (IsRequestAllowed(true))
             {
                 XmlElement eDeleted = xmlResponse.CreateElement("Deleted");
-                // The result of the overload is written as text using the current culture's
-                // ToString, for example a row count of 1 gives "1".
+                // The bool result of the overload is written as text, "True" or "False".
                 eDeleted.InnerText = DeleteNotify(Company, User, Date, GUID).ToString();
                 xmlResponse.DocumentElement.AppendChild(eDeleted);
             }
