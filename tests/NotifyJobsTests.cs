@@ -187,7 +187,7 @@ namespace Tests
 			Assert.Equal(new[] { A1, A2, A4 }, TestEnv.Query<string>(m["ALPHA"], "SELECT NotifyGUID FROM UP_OnLine_Notify ORDER BY NotifyDate"));
 		}
 
-		// A4's mail (K2CheckServicesTask's K2MailTask) carries its body as it is, braces too
+		// The check of other services' mail (K2CheckServicesTask's K2MailTask) carries its body as it is, braces too
 		[Fact]
 		public void MailBodyWithBracesIsSent()
 		{
