@@ -20,7 +20,7 @@ using Xunit;
 namespace Tests
 {
 	// The notify service's jobs through UPNotifyManager as UPNotifyHandler creates it, on the sample databases
-	// (005_UPService/sql/Sample*.sql) of the SQL Server stand-in, mailing to the SMTP stand-in. Tests that change
+	// (UPService/sql/Sample*.sql) of the SQL Server stand-in, mailing to the SMTP stand-in. Tests that change
 	// rows first run the companies' sample scripts again, which restore them.
 	public class NotifyJobsTests
 	{

@@ -35,10 +35,10 @@ namespace Tests
 			return list;
 		}
 
-		// The company's sample rows back: its 005_UPService/sql/SampleCompany<X>.sql empties its tables first.
+		// The company's sample rows back: its UPService/sql/SampleCompany<X>.sql empties its tables first.
 		public static void RestoreSample(MIVANOCompany Company)
 		{
-			Query<object>(Company, File.ReadAllText(Path.Combine(Root, "005_UPService/sql/SampleCompany" + Company.DBName.Substring(2) + ".sql")));
+			Query<object>(Company, File.ReadAllText(Path.Combine(Root, "UPService/sql/SampleCompany" + Company.DBName.Substring(2) + ".sql")));
 		}
 	}
 }
