@@ -101,8 +101,7 @@ namespace UPService
                     // here. UpdateParameters then maps that to noWorkerUPOnLineParameters.
                     if (K2_Parameters_UP_OnLineD.Count == 1)
                     {
-                        M4GOUPService.K2_Parameters_UP_OnLineRow Row = K2_Parameters_UP_OnLineD[0];
-                        return Row;
+                        return K2_Parameters_UP_OnLineD[0];
                     }
                 }
                 else if (DBLogin == Company.DBLogin)

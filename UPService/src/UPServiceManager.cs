@@ -192,10 +192,10 @@ namespace UPService
                         if (!string.IsNullOrWhiteSpace(Password))
                         {
                             M.DBPassword = DraleTiaManager.DecryptConfigValue(Password);
-                            string sTask = M.DBLogin;
+                            string sLogin = M.DBLogin;
                             // A company whose parameters fail to update is added to neither list
                             // unless UpdateParameters sets an error code.
-                            if (M.UpdateParameters(ProvidersAdapter.Connection, ref sTask, bNotify, bRequest))
+                            if (M.UpdateParameters(ProvidersAdapter.Connection, ref sLogin, bNotify, bRequest))
                             {
                                 m_aCompanies.Add(M);
                                 if (sbLog != null) sbLog.AppendFormat(Properties.Resources.cfgOKCompany + "\r\n", M.Description);
@@ -217,7 +217,7 @@ namespace UPService
                 }
             }
 
-            ReportInformation(sbLog.ToString(), 257, false);
+            ReportInformation(sbLog.ToString(), (int)K2LogOperation.ConfigurationUpdated, false);
 
             if (m_aCompanies.Count > 0 && bTimerEnabled)
                 StartServiceTimer(true);
