@@ -145,7 +145,7 @@ namespace Tests
 			return Manager.Decrypt(Settings("userSettings").Elements("setting").Single(s => s.Attribute("name").Value.EndsWith("_" + Login)).Element("value").Value);
 		}
 
-		// C1, C2: the dialog shows the system database of the settings file; OK writes it back, the password encrypted.
+		// The dialog shows the system database of the settings file; OK writes it back, the password encrypted.
 		[Fact]
 		public void SystemDatabase()
 		{
@@ -167,7 +167,7 @@ namespace Tests
 			Assert.Equal("s3cret", new UPSvcConfig.UPSvcConfigManager(false).GetSQLAttribute("DBPassword", true, true));
 		}
 
-		// C4: the notify, SMTP and check-service mail fields are saved on demand; closing with unsaved changes asks.
+		// The notify, SMTP and check-service mail fields are saved on demand; closing with unsaved changes asks.
 		[Fact]
 		public void NotifySettings()
 		{
@@ -187,7 +187,7 @@ namespace Tests
 			Assert.False(Main.Visible);
 		}
 
-		// C5: the request service settings are read from and written back to the application settings of their names.
+		// The request service settings are read from and written back to the application settings of their names.
 		[Fact]
 		public void RequestServiceSettings()
 		{
@@ -205,7 +205,7 @@ namespace Tests
 				new[] { "M4GOHost", "RequestTimerSeconds", "TBLoaderAsync", "StopServiceOnFaultException", "FirstRequestTimerSeconds" }.Select(Setting));
 		}
 
-		// C6: a checked service added and one edited through ServiceCheck, saved with SetCheckServices.
+		// A checked service added and one edited through ServiceCheck, saved with SetCheckServices.
 		[Fact]
 		public void CheckedServices()
 		{
@@ -236,7 +236,7 @@ namespace Tests
 				services.Element("UPRequestHandler").ToString());
 		}
 
-		// C7: a web method added through WebMethod with two IP filters (IPFilter refuses a bad mask first); the rights
+		// A web method added through WebMethod with two IP filters (IPFilter refuses a bad mask first); the rights
 		// and the ordered filters are saved with SetCheckRequests.
 		[Fact]
 		public void WebMethods()
@@ -260,7 +260,7 @@ namespace Tests
 				"</up_online.services.test>", requests.Elements().Last().ToString());
 		}
 
-		// C3: the owners of the loaded companies, good and bad; an owner checked without a password is refused, with
+		// The owners of the loaded companies, good and bad; an owner checked without a password is refused, with
 		// one typed twice it is stored; OK rewrites the SQL@ password settings.
 		[Fact]
 		public void OwnerPasswords()
@@ -292,7 +292,7 @@ namespace Tests
 			Assert.Equal(5, Settings("userSettings").Elements("setting").Count(s => s.Attribute("name").Value.StartsWith("SQL_")));
 		}
 
-		// C8: the pending notifications of the companies walked into the list; the selected one sent (and gone from its
+		// The pending notifications of the companies walked into the list; the selected one sent (and gone from its
 		// table); the database maintenance run after maintRun.
 		[Fact]
 		public void PendingNotifications()
